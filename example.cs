@@ -1,0 +1,9 @@
+#:project src/conv_basemap/p24_p44_p49_dll/basemap.csproj
+using renvofen.micaps3;
+
+TestFormatClass plugin = new basemapTestFormat();
+Console.WriteLine("registeredName: " + plugin.registeredName);
+Console.WriteLine("deployPath: " + plugin.deployPath);
+Console.WriteLine("file name " + args[0] + ": " + plugin.TestFormatByFileName(args[0]));
+Console.WriteLine("xml flag " + args[1] + ": " + plugin.TestFormatByXmlFlag(args[1]));
+Console.WriteLine("header " + args[2] + ": " + plugin.TestFormatByHeader(args[2]));

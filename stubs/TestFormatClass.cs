@@ -1,0 +1,12 @@
+// Stand-in for the MICAPS3 host's base class of format-test plug-ins.
+namespace renvofen.micaps3
+{
+    public abstract class TestFormatClass
+    {
+        public string deployPath;
+        public string registeredName;
+        public abstract string TestFormatByFileName(string filename);
+        public abstract string TestFormatByXmlFlag(string xmlFlag);
+        public abstract string TestFormatByHeader(string header);
+    }
+}
