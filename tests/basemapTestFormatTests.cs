@@ -26,5 +26,8 @@ public class basemapTestFormatTests
     {
         string[] tokens = basemapTestFormat.ToStringArray("diamond 4, -12.5 abc 7");
         Assert.Equal(new[] { "5", "diamond", "4", "-12.5", "abc", "7" }, tokens[..6]);
+        Assert.Equal("0", basemapTestFormat.ToStringArray("")[0]);
+        Assert.Equal(new[] { "2", "4", "abc" }, basemapTestFormat.ToStringArray("4 abc")[..3]);
+        Assert.Equal(new[] { "1", new string('1', 100) }, basemapTestFormat.ToStringArray(new string('1', 101) + " 2")[..2]);
     }
 }

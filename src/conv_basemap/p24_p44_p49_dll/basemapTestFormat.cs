@@ -37,9 +37,9 @@ namespace renvofen.micaps3
                     }
                 }
             }
-            if (line[line.Length - 1] >= '0' && line[line.Length - 1] <= '9')
+            if (isSubstr == true)
             {
-                substr[substrCnt] = line.Substring(j, line.Length - j);
+                substr[substrCnt] = line.Substring(j, length - j);
                 substrCnt++;
             }
             substr[0] = Convert.ToString(substrCnt - 1);
