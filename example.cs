@@ -1,4 +1,4 @@
-#:project src/conv_basemap/p24_p44_p49_dll/basemap.csproj
+#:project src/renvofen.micaps3/basemap.csproj
 using renvofen.micaps3;
 
 TestFormatClass plugin = new basemapTestFormat();
