@@ -1,5 +1,4 @@
 using System;
-using renvofen.micaps3;
 namespace renvofen.micaps3
 {
     public class basemapTestFormat : TestFormatClass
@@ -12,7 +11,7 @@ namespace renvofen.micaps3
         public static string[] ToStringArray(string line)
         {
             string[] substr = new string[100];
-            Int32 j = -1;
+            int j = -1;
             bool isSubstr = false;
             int substrCnt = 1;
             int length;
@@ -58,8 +57,7 @@ namespace renvofen.micaps3
         }
         public override string TestFormatByHeader(string header)
         {
-            string isMine = "no";
-            return isMine;
+            return "no";
         }
     }
 }
